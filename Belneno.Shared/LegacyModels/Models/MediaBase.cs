@@ -1,0 +1,8 @@
+namespace Belneno.Shared.LegacyModels.Models;
+
+/// <summary>
+/// Base of a media title.
+/// </summary>
+public class MediaBase
+{
+}

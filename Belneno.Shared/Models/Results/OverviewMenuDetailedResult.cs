@@ -1,0 +1,8 @@
+namespace Belneno.Shared.Models.Results;
+
+/// <summary>
+/// Detailed result of the overview menu.
+/// </summary>
+public class OverviewMenuDetailedResult
+{
+}
