@@ -9,7 +9,7 @@ namespace MockData.Data;
 public static class MockBrandData
 {
     /// <summary>
-    /// The request must be a LocationDetails, or the cast throws InvalidCastException.
+    /// An OverviewBodyRequest is a LocationDetails, so the cast always succeeds.
     /// </summary>
     public static MockBasics BrandBasicsMocks(OverviewBodyRequest request)
     {

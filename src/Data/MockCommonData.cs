@@ -1,13 +1,13 @@
-using Mediafacts.Shared.Models.Requests;
-using Mediafacts.Shared.LegacyModels.Models.Audit;
-using Mediafacts.Shared.LegacyModels.Enums;
-using Mediafacts.Shared.LegacyModels.Models.Common;
-using Mediafacts.Shared.LegacyModels.Models.Basics;
+using Belneno.Shared.Models.Requests;
+using Belneno.Shared.LegacyModels.Models.Audit;
+using Belneno.Shared.LegacyModels.Enums;
+using Belneno.Shared.LegacyModels.Models.Common;
+using Belneno.Shared.LegacyModels.Models.Basics;
 using MockData.Models.Basics;
 using MockData.Models.Audit.PrintVM;
 using MockData.Models.Technical;
-using Mediafacts.Shared.LegacyModels.Models.Technical;
-using Mediafacts.Shared.LegacyModels.Models.Price;
+using Belneno.Shared.LegacyModels.Models.Technical;
+using Belneno.Shared.LegacyModels.Models.Price;
 
 namespace MockData.Data
 {
@@ -52,9 +52,9 @@ namespace MockData.Data
             // This one list instance is assigned to every basics sample below, so a caller that
             // edits the contacts of one returned sheet changes them for every sample built in the
             // same call.
-            List<Mediafacts.Shared.LegacyModels.Models.Basics.Contact> contacts = new List<Mediafacts.Shared.LegacyModels.Models.Basics.Contact>()
+            List<Belneno.Shared.LegacyModels.Models.Basics.Contact> contacts = new List<Belneno.Shared.LegacyModels.Models.Basics.Contact>()
             {
-                new Mediafacts.Shared.LegacyModels.Models.Basics.Contact
+                new Belneno.Shared.LegacyModels.Models.Basics.Contact
                 {
                     TaskName = "Annonsbokning",
                     Address = "Box 100",
@@ -63,7 +63,7 @@ namespace MockData.Data
                     ContactPhone = "08-00 00 00",
                     ContactEmail = "annons@northpress.example",
                 },
-                new Mediafacts.Shared.LegacyModels.Models.Basics.Contact
+                new Belneno.Shared.LegacyModels.Models.Basics.Contact
                 {
                     TaskName = "Annonsmaterial",
                     ContactEmail = "adoperations@bigpublisher.example",
@@ -76,9 +76,9 @@ namespace MockData.Data
             AuditViewModel audit = new AuditViewModel(
                 circulationSpecification: 70,
                 "Gotland",
-                circulations: new List<Mediafacts.Shared.LegacyModels.Models.Audit.Circulation>
+                circulations: new List<Belneno.Shared.LegacyModels.Models.Audit.Circulation>
                 {
-                    new Mediafacts.Shared.LegacyModels.Models.Audit.Circulation
+                    new Belneno.Shared.LegacyModels.Models.Audit.Circulation
                     {
                         // DateTime.Now is read afresh on every call, so periods move with the
                         // clock and differ by a few ticks between fields. Tests should not compare
@@ -89,7 +89,7 @@ namespace MockData.Data
                         CirculationVariant = CirculationVariant.Circulation,
                         Value = circulationValue1
                     },
-                    new Mediafacts.Shared.LegacyModels.Models.Audit.Circulation
+                    new Belneno.Shared.LegacyModels.Models.Audit.Circulation
                     {
                         PeriodFrom = DateTime.Now,
                         PeriodTo = DateTime.Now.AddDays(1),
@@ -98,46 +98,46 @@ namespace MockData.Data
                         Value = circulationValue2
                     },
                 },
-                coverages: new List<Mediafacts.Shared.LegacyModels.Models.Audit.Coverage>
+                coverages: new List<Belneno.Shared.LegacyModels.Models.Audit.Coverage>
                 {
-                    new Mediafacts.Shared.LegacyModels.Models.Audit.Coverage{ Value = reach1 },
-                    new Mediafacts.Shared.LegacyModels.Models.Audit.Coverage{ Value = reachValue1 },
+                    new Belneno.Shared.LegacyModels.Models.Audit.Coverage{ Value = reach1 },
+                    new Belneno.Shared.LegacyModels.Models.Audit.Coverage{ Value = reachValue1 },
                 },
-                reachItems: new List<Mediafacts.Shared.LegacyModels.Models.Common.Reach>()
+                reachItems: new List<Belneno.Shared.LegacyModels.Models.Common.Reach>()
                 {
-                    new Mediafacts.Shared.LegacyModels.Models.Common.Reach
+                    new Belneno.Shared.LegacyModels.Models.Common.Reach
                     {
                         // This reach entry uses the second reach value with the first percentage.
                         // The constants are only sample numbers, with no link between value and
                         // percentage.
                         Percentage = reachPercentage1,
                         Value = reach2,
-                        Survey = new Mediafacts.Shared.LegacyModels.Models.Audit.Survey { PeriodFrom = DateTime.Now }
+                        Survey = new Belneno.Shared.LegacyModels.Models.Audit.Survey { PeriodFrom = DateTime.Now }
                     }
                 },
                 campaignQuality: 15000,
-                campaignCoverages: new List<Mediafacts.Shared.LegacyModels.Models.Audit.Coverage>
+                campaignCoverages: new List<Belneno.Shared.LegacyModels.Models.Audit.Coverage>
                 {
-                    new Mediafacts.Shared.LegacyModels.Models.Audit.Coverage{ Value = reachValue2 },
-                    new Mediafacts.Shared.LegacyModels.Models.Audit.Coverage{ Value = reachPercentage2 },
+                    new Belneno.Shared.LegacyModels.Models.Audit.Coverage{ Value = reachValue2 },
+                    new Belneno.Shared.LegacyModels.Models.Audit.Coverage{ Value = reachPercentage2 },
                 },
-                campaignQualityReachItems: new List<Mediafacts.Shared.LegacyModels.Models.Common.Reach>()
+                campaignQualityReachItems: new List<Belneno.Shared.LegacyModels.Models.Common.Reach>()
                 {
-                    new Mediafacts.Shared.LegacyModels.Models.Common.Reach
+                    new Belneno.Shared.LegacyModels.Models.Common.Reach
                     {
                         // The survey date is one year before now, so the campaign reach always
                         // shows an earlier period than the main reach items.
                         Percentage = campaignReach1,
                         Value = campaignReachValue1,
-                        Survey = new Mediafacts.Shared.LegacyModels.Models.Audit.Survey { PeriodFrom = DateTime.Now.AddYears(-1) }
+                        Survey = new Belneno.Shared.LegacyModels.Models.Audit.Survey { PeriodFrom = DateTime.Now.AddYears(-1) }
                     }
                 });
 
             // Both periods span three days from now and take the current year, so the year label
             // changes when the calendar year does.
-            List<Mediafacts.Shared.LegacyModels.Models.CurrentPeriod> currentPeriods = new List<Mediafacts.Shared.LegacyModels.Models.CurrentPeriod>()
+            List<Belneno.Shared.LegacyModels.Models.CurrentPeriod> currentPeriods = new List<Belneno.Shared.LegacyModels.Models.CurrentPeriod>()
             {
-                new Mediafacts.Shared.LegacyModels.Models.CurrentPeriod
+                new Belneno.Shared.LegacyModels.Models.CurrentPeriod
                 {
                     // The codes distinguish the two periods. Source text and short source are
                     // identical sample text in both.
@@ -148,7 +148,7 @@ namespace MockData.Data
                     PeriodTo = DateTime.Now.AddDays(3),
                     Year = DateTime.Now.Year
                 },
-                new Mediafacts.Shared.LegacyModels.Models.CurrentPeriod
+                new Belneno.Shared.LegacyModels.Models.CurrentPeriod
                 {
                     Code = "REACH",
                     Source = "ORVESTO Internet Helår 2021",
@@ -498,7 +498,7 @@ namespace MockData.Data
                     MediaFriendly = "gotlands-dorvolor",
                     Platform = "daily-grid",
                     SubPlatform = "circulation",
-                    Dailies = new List<Mediafacts.Shared.LegacyModels.Models.Audit.DailiesDetailsViewModel>()
+                    Dailies = new List<Belneno.Shared.LegacyModels.Models.Audit.DailiesDetailsViewModel>()
                     {
                         new DailiesDetailsViewModel
                         {
@@ -511,7 +511,7 @@ namespace MockData.Data
                             circulation= circulation1
                         }
                     },
-                    DailiesRegulation2013 = new List<Mediafacts.Shared.LegacyModels.Models.Audit.DailiesRegulation2013DetailsViewModel>()
+                    DailiesRegulation2013 = new List<Belneno.Shared.LegacyModels.Models.Audit.DailiesRegulation2013DetailsViewModel>()
                     {
                         new DailiesRegulation2013DetailsViewModel
                         {
@@ -521,7 +521,7 @@ namespace MockData.Data
                             circulation= circulation1
                         }
                     },
-                    DailiesSimplified = new List<Mediafacts.Shared.LegacyModels.Models.Audit.DailiesSimplifiedDetailsViewModel>()
+                    DailiesSimplified = new List<Belneno.Shared.LegacyModels.Models.Audit.DailiesSimplifiedDetailsViewModel>()
                     {
                         new DailiesSimplifiedDetailsViewModel
                         {
@@ -538,7 +538,7 @@ namespace MockData.Data
                     MediaFriendly = null,
                     Platform = "magazine",
                     SubPlatform = "circulation",
-                    Dailies = new List<Mediafacts.Shared.LegacyModels.Models.Audit.DailiesDetailsViewModel>()
+                    Dailies = new List<Belneno.Shared.LegacyModels.Models.Audit.DailiesDetailsViewModel>()
                     {
                         new DailiesDetailsViewModel
                         {
@@ -548,7 +548,7 @@ namespace MockData.Data
                             circulation= circulation1
                         }
                     },
-                    DailiesRegulation2013 = new List<Mediafacts.Shared.LegacyModels.Models.Audit.DailiesRegulation2013DetailsViewModel>()
+                    DailiesRegulation2013 = new List<Belneno.Shared.LegacyModels.Models.Audit.DailiesRegulation2013DetailsViewModel>()
                     {
                         new DailiesRegulation2013DetailsViewModel
                         {
@@ -558,7 +558,7 @@ namespace MockData.Data
                             circulation= circulation1
                         }
                     },
-                    DailiesSimplified = new List<Mediafacts.Shared.LegacyModels.Models.Audit.DailiesSimplifiedDetailsViewModel>()
+                    DailiesSimplified = new List<Belneno.Shared.LegacyModels.Models.Audit.DailiesSimplifiedDetailsViewModel>()
                     {
                         new DailiesSimplifiedDetailsViewModel
                         {
@@ -609,7 +609,7 @@ namespace MockData.Data
                     {
                         Name = "media name",
                     },
-                    print= new Mediafacts.Shared.LegacyModels.Models.Technical.Print()
+                    print= new Belneno.Shared.LegacyModels.Models.Technical.Print()
                     {
                         PrintingType = new PrintingType { Name = "print type name" },
                         MaxRaster = 4,
@@ -634,7 +634,7 @@ namespace MockData.Data
                     {
                         Name = "media nameq",
                     },
-                    print= new Mediafacts.Shared.LegacyModels.Models.Technical.Print()
+                    print= new Belneno.Shared.LegacyModels.Models.Technical.Print()
                     {
                         SettingType = new SettingType
                         {
@@ -703,14 +703,14 @@ namespace MockData.Data
                 {
                     // Width and size fields pair each number with a unit holding only a short
                     // name.
-                    column= new Mediafacts.Shared.LegacyModels.Models.Technical.Column()
+                    column= new Belneno.Shared.LegacyModels.Models.Technical.Column()
                     {
                         ColumnType = new ColumnType
                         {
                             Name="column type name"
                         },
                         ModuleMap="module map",
-                        PaperType=new Mediafacts.Shared.LegacyModels.Models.Common.PaperType
+                        PaperType=new Belneno.Shared.LegacyModels.Models.Common.PaperType
                         {
                             Name="paper type",
                         },
@@ -755,7 +755,7 @@ namespace MockData.Data
                         {
                             // Serial numbers 1 to 3 give the ordering of the column widths. Only
                             // the middle width allows ads.
-                            columnWidth = new Mediafacts.Shared.LegacyModels.Models.Technical.ColumnWidth
+                            columnWidth = new Belneno.Shared.LegacyModels.Models.Technical.ColumnWidth
                             {
                                 Serial = 1,
                                 Width = 1.1m,
@@ -764,7 +764,7 @@ namespace MockData.Data
                         },
                         new ColumnWidthViewModel()
                         {
-                            columnWidth = new Mediafacts.Shared.LegacyModels.Models.Technical.ColumnWidth
+                            columnWidth = new Belneno.Shared.LegacyModels.Models.Technical.ColumnWidth
                             {
                                 Serial = 2,
                                 Width = 2.2m,
@@ -773,7 +773,7 @@ namespace MockData.Data
                         },
                         new ColumnWidthViewModel()
                         {
-                            columnWidth = new Mediafacts.Shared.LegacyModels.Models.Technical.ColumnWidth
+                            columnWidth = new Belneno.Shared.LegacyModels.Models.Technical.ColumnWidth
                             {
                                 Serial = 3,
                                 Width = 3.3m,
@@ -849,13 +849,13 @@ namespace MockData.Data
             // Two survey rows: 347000 for the full year and 326000 for the third tertial. This
             // same list instance goes to every reach sample.
             List<ReachItemDetailsViewModel> reachItems = new List<ReachItemDetailsViewModel>() {
-                new Mediafacts.Shared.LegacyModels.Models.Audit.ReachItemDetailsViewModel()
+                new Belneno.Shared.LegacyModels.Models.Audit.ReachItemDetailsViewModel()
                 {
                     // The survey name text is shown as is and is not parsed.
                     SurveyName = "ORVESTO Konsument Helår 2020",
                     Reach = 347000,
                 },
-                new Mediafacts.Shared.LegacyModels.Models.Audit.ReachItemDetailsViewModel()
+                new Belneno.Shared.LegacyModels.Models.Audit.ReachItemDetailsViewModel()
                 {
                     SurveyName = "ORVESTO Konsument Tertial 2020:3",
                     Reach = 326000,

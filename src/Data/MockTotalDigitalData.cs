@@ -4,7 +4,6 @@ using MockData.Models;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using MockData.Models.Indexes;
 using MockData.Models.Basics;
 
 namespace MockData.Data

@@ -5,7 +5,7 @@ namespace MockData.Models.Basics;
 /// <summary>
 /// Basics record with the four labels that BrandBasicsMocks compares against the request.
 /// </summary>
-public class MockBasics : Basics
+public class MockBasics : Belneno.Shared.LegacyModels.Models.Basics.Basics
 {
     public string BrandFriendly { get; set; }
     public string MediaFriendly { get; set; }
