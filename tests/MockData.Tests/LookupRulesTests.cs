@@ -35,6 +35,7 @@ public class LookupRulesTests
     [Fact]
     public void NullRequest_GivesAnEmptyModel_NeverNull()
     {
+        Assert.Null(MockBrandData.BrandBasicsMocks(null).ReachItems);
         Assert.Null(MockTotalDigitalData.BasicsMocks(null).ReachItems);
         Assert.Null(MockDailiesData.BasicsMocks(null).Audit);
         Assert.Null(MockDailiesData.BasicsEditorialSchedules(0, null).EditorialSchedules);
