@@ -495,7 +495,7 @@ namespace MockData.Data
                 {
                     // Match keys: brand, media, platform "daily-grid" and area "circulation".
                     BrandFriendly = "hela-gotland",
-                    MediaFriendly = "gotlands-dorvolor",
+                    MediaFriendly = "gotlands-allehanda",
                     Platform = "daily-grid",
                     SubPlatform = "circulation",
                     Dailies = new List<Belneno.Shared.LegacyModels.Models.Audit.DailiesDetailsViewModel>()
@@ -800,7 +800,7 @@ namespace MockData.Data
                     // Concat followed by ToList builds a new list that holds the same objects
                     // several times, so editing one repeated row changes all of its repeats.
                     BrandFriendly = "hela-gotland",
-                    MediaFriendly = "gotlands-dorvolor",
+                    MediaFriendly = "gotlands-allehanda",
                     Platform = "daily-grid",
                     SubPlatform = "technical-facts",
                     Prints = prints,
@@ -873,7 +873,7 @@ namespace MockData.Data
                 {
                     // Match keys: brand, media, platform "daily-grid" and area "reach".
                     BrandFriendly = "hela-gotland",
-                    MediaFriendly = "gotlands-dorvolor",
+                    MediaFriendly = "gotlands-allehanda",
                     Platform = "daily-grid",
                     SubPlatform = "reach",
                     ReachItems = reachItems

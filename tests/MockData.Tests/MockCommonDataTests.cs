@@ -17,7 +17,7 @@ public class MockCommonDataTests
     [Fact]
     public void CirculationMocks_ReturnsTheDailiesCirculations()
     {
-        var details = MockCommonData.CirculationMocks(Requests.For("hela-gotland", "gotlands-dorvolor", "daily-grid", "circulation"));
+        var details = MockCommonData.CirculationMocks(Requests.For("hela-gotland", "gotlands-allehanda", "daily-grid", "circulation"));
 
         Assert.Equal(new[] { 8500, 850 }, details.Dailies.Select(x => x.circulation.Value));
         Assert.Equal(8500, details.DailiesSimplified[0].circulation.CirculationItems.Sum(x => x.Value));
@@ -30,6 +30,8 @@ public class MockCommonDataTests
 
         Assert.Equal(new[] { "media name", "media nameq" }, details.Prints.Select(x => x.MediaSection.Name));
         Assert.Equal((2, 3, 3), (details.MediaFileTypes.Count, details.MediaDeliveryTypes.Count, details.Columns.Count));
+        var daily = MockCommonData.TechnicalMocks(Requests.For("hela-gotland", "gotlands-allehanda", "daily-grid", "technical-facts"));
+        Assert.Equal((3, 1, 3), (daily.MediaFileTypes.Count, daily.MediaDeliveryTypes.Count, daily.Columns.Count));
     }
 
     [Fact]
@@ -38,5 +40,7 @@ public class MockCommonDataTests
         var details = MockCommonData.ReachMocks(Requests.For("hela-gotland", null, "package-network", "reach"));
 
         Assert.Equal(new[] { 347000, 326000 }, details.ReachItems.Select(x => x.Reach));
+        var daily = MockCommonData.ReachMocks(Requests.For("hela-gotland", "gotlands-allehanda", "daily-grid", "reach"));
+        Assert.Equal(new[] { 347000, 326000 }, daily.ReachItems.Select(x => x.Reach));
     }
 }
