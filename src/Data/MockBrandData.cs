@@ -3,16 +3,12 @@ using System.Collections.Generic;
 using System.Linq;
 using Belneno.Shared.LegacyModels.Models.Audit;
 using Belneno.Shared.LegacyModels.Models.Basics;
-using Belneno.Shared.Models;
 using Belneno.Shared.Models.Requests;
 
 namespace MockData.Data;
 
 public static class MockBrandData
 {
-    /// <summary>
-    /// An OverviewBodyRequest is a LocationDetails, so the cast always succeeds.
-    /// </summary>
     public static MockBasics BrandBasicsMocks(OverviewBodyRequest request)
     {
         List<MockBasics> mocks = new()
@@ -61,10 +57,10 @@ public static class MockBrandData
         // one match throws. No match gives a new, empty MockBasics.
         return mocks
                    .SingleOrDefault(x =>
-                       x.BrandFriendly?.ToLower() == ((LocationDetails)request)?.FriendlyBaseName?.ToLower() &&
-                       x.MediaFriendly?.ToLower() == ((LocationDetails)request)?.MediaFriendly?.ToLower() &&
-                       x.Platform?.ToLower() == ((LocationDetails)request)?.MediaPlatform?.ToLower() &&
-                       x.SubPlatform?.ToLower() == ((LocationDetails)request)?.Area?.ToLower())
+                       x.BrandFriendly?.ToLower() == request?.FriendlyBaseName?.ToLower() &&
+                       x.MediaFriendly?.ToLower() == request?.MediaFriendly?.ToLower() &&
+                       x.Platform?.ToLower() == request?.MediaPlatform?.ToLower() &&
+                       x.SubPlatform?.ToLower() == request?.Area?.ToLower())
                ?? new MockBasics();
     }
 }
