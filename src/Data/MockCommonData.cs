@@ -27,17 +27,17 @@ namespace MockData.Data
 
             #region Properties
 
-            //AudienceReachItems
-            const int reach1 = 347000;
-            const int reachValue1 = 15000;
-            const int reachPercentage1 = 33;
-            //Reach item 2
-            const int reach2 = 244000;
-            const int reachValue2 = 3470;
-            const int reachPercentage2 = 120;
+            //Coverages and reach item
+            const int coverageValue1 = 347000;
+            const int coverageValue2 = 15000;
+            const int reachPercentage = 33;
+            //Reach item and campaign coverages
+            const int reachValue = 244000;
+            const int campaignCoverageValue1 = 3470;
+            const int campaignCoverageValue2 = 120;
             //CampaignQualityReachItems
-            const int campaignReach1 = 92;
-            const int campaignReachValue1 = 42;
+            const int campaignReachPercentage = 92;
+            const int campaignReachValue = 42;
             //Circulation
             const int circulationValue1 = 171200;
             const int circulationValue2 = 80500;
@@ -100,26 +100,25 @@ namespace MockData.Data
                 },
                 coverages: new List<Belneno.Shared.LegacyModels.Models.Audit.Coverage>
                 {
-                    new Belneno.Shared.LegacyModels.Models.Audit.Coverage{ Value = reach1 },
-                    new Belneno.Shared.LegacyModels.Models.Audit.Coverage{ Value = reachValue1 },
+                    new Belneno.Shared.LegacyModels.Models.Audit.Coverage{ Value = coverageValue1 },
+                    new Belneno.Shared.LegacyModels.Models.Audit.Coverage{ Value = coverageValue2 },
                 },
                 reachItems: new List<Belneno.Shared.LegacyModels.Models.Common.Reach>()
                 {
                     new Belneno.Shared.LegacyModels.Models.Common.Reach
                     {
-                        // This reach entry uses the second reach value with the first percentage.
                         // The constants are only sample numbers, with no link between value and
                         // percentage.
-                        Percentage = reachPercentage1,
-                        Value = reach2,
+                        Percentage = reachPercentage,
+                        Value = reachValue,
                         Survey = new Belneno.Shared.LegacyModels.Models.Audit.Survey { PeriodFrom = DateTime.Now }
                     }
                 },
                 campaignQuality: 15000,
                 campaignCoverages: new List<Belneno.Shared.LegacyModels.Models.Audit.Coverage>
                 {
-                    new Belneno.Shared.LegacyModels.Models.Audit.Coverage{ Value = reachValue2 },
-                    new Belneno.Shared.LegacyModels.Models.Audit.Coverage{ Value = reachPercentage2 },
+                    new Belneno.Shared.LegacyModels.Models.Audit.Coverage{ Value = campaignCoverageValue1 },
+                    new Belneno.Shared.LegacyModels.Models.Audit.Coverage{ Value = campaignCoverageValue2 },
                 },
                 campaignQualityReachItems: new List<Belneno.Shared.LegacyModels.Models.Common.Reach>()
                 {
@@ -127,8 +126,8 @@ namespace MockData.Data
                     {
                         // The survey date is one year before now, so the campaign reach always
                         // shows an earlier period than the main reach items.
-                        Percentage = campaignReach1,
-                        Value = campaignReachValue1,
+                        Percentage = campaignReachPercentage,
+                        Value = campaignReachValue,
                         Survey = new Belneno.Shared.LegacyModels.Models.Audit.Survey { PeriodFrom = DateTime.Now.AddYears(-1) }
                     }
                 });

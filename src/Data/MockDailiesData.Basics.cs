@@ -29,16 +29,17 @@ public static class MockDailiesData
     public static MockDetailsViewModel BasicsMocks(OverviewBodyRequest request)
     {
         // Shared figures fed into both entries' audit data, so each value changes in both entries
-        // at once. Cost per reach pairs 347000 with 15000, reach is 33 percent of 244000, cost per
-        // contact pairs 3470 with 120, and contacts are 92 percent with a value of 42.
-        int costPerReach2 = 347000;
-        int _costPerReach1 = 15000;
-        int reachPercentage2 = 33;
-        int reachValue1 = 244000;
-        int costPerContact2 = 3470;
-        int _costPerContact = 120;
-        int contactsPercentage2 = 92;
-        int contactsValue1 = 42;
+        // at once. The coverages are 347000 and 15000, the reach item is 33 percent with a value of
+        // 244000, the campaign coverages are 3470 and 120, and the campaign reach item is 92
+        // percent with a value of 42.
+        int coverageValue1 = 347000;
+        int coverageValue2 = 15000;
+        int reachPercentage = 33;
+        int reachValue = 244000;
+        int campaignCoverageValue1 = 3470;
+        int campaignCoverageValue2 = 120;
+        int campaignReachPercentage = 92;
+        int campaignReachValue = 42;
 
         // The collection the lookup runs on; entries are copied into it from the literal list
         // below.
@@ -71,23 +72,23 @@ public static class MockDailiesData
                     },
                     new List<Coverage>
                     {
-                        new() { Value = costPerReach2 },
-                        new() { Value = _costPerReach1 }
+                        new() { Value = coverageValue1 },
+                        new() { Value = coverageValue2 }
                     },
                     new List<Reach>
                     {
                         new()
-                            { Percentage = reachPercentage2, Value = reachValue1, Survey = new Survey() { PeriodFrom = DateTime.Now } }
+                            { Percentage = reachPercentage, Value = reachValue, Survey = new Survey() { PeriodFrom = DateTime.Now } }
                     },
                     15000,
                     new List<Coverage>
                     {
-                        new() { Value = costPerContact2 },
-                        new() { Value = _costPerContact }
+                        new() { Value = campaignCoverageValue1 },
+                        new() { Value = campaignCoverageValue2 }
                     },
                     new List<Reach>
                     {
-                        new() { Percentage = contactsPercentage2, Value = contactsValue1, Survey = new Survey() { PeriodFrom = DateTime.Now.AddYears(-1) } }
+                        new() { Percentage = campaignReachPercentage, Value = campaignReachValue, Survey = new Survey() { PeriodFrom = DateTime.Now.AddYears(-1) } }
                     }
                 ),
                 InPackages = new List<MediaViewModel>
@@ -194,23 +195,23 @@ public static class MockDailiesData
                     },
                     new List<Coverage>
                     {
-                        new() { Value = costPerReach2 },
-                        new() { Value = _costPerReach1 }
+                        new() { Value = coverageValue1 },
+                        new() { Value = coverageValue2 }
                     },
                     new List<Reach>
                     {
                         new()
-                            { Percentage = reachPercentage2, Value = reachValue1, Survey = new Survey() { PeriodFrom = DateTime.Now } }
+                            { Percentage = reachPercentage, Value = reachValue, Survey = new Survey() { PeriodFrom = DateTime.Now } }
                     },
                     15000,
                     new List<Coverage>
                     {
-                        new() { Value = costPerContact2 },
-                        new() { Value = _costPerContact }
+                        new() { Value = campaignCoverageValue1 },
+                        new() { Value = campaignCoverageValue2 }
                     },
                     new List<Reach>
                     {
-                        new() { Percentage = contactsPercentage2, Value = contactsValue1, Survey = new Survey() { PeriodFrom = DateTime.Now.AddYears(-1) } }
+                        new() { Percentage = campaignReachPercentage, Value = campaignReachValue, Survey = new Survey() { PeriodFrom = DateTime.Now.AddYears(-1) } }
                     }
                 ),
                 InPackages = new List<MediaViewModel>
