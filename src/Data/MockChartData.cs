@@ -250,7 +250,7 @@ namespace MockData.Data
 
             // The rows are keyed as in the other methods and must not repeat a key, or
             // SingleOrDefault throws.
-            var TopAdvertiserMockdata = new List<MockExpenseChartDataResponse>()
+            var topAdvertiserMockData = new List<MockExpenseChartDataResponse>()
             {
                 new MockExpenseChartDataResponse()
                 {
@@ -360,7 +360,7 @@ namespace MockData.Data
             };
 
             // Copies the row references into the searched list.
-            topAdvertiserMocks.AddRange(TopAdvertiserMockdata);
+            topAdvertiserMocks.AddRange(topAdvertiserMockData);
 
             //Find the data - linq method
             return topAdvertiserMocks.SingleOrDefault(x => x.BrandFriendly?.ToLower() == request?.FriendlyBaseName?.ToLower() && (x.MediaFriendly?.ToLower() == request?.MediaFriendly?.ToLower()) && x.Platform?.ToLower() == request?.MediaPlatform?.ToLower() && x.SubPlatform?.ToLower() == request?.Area?.ToLower()) ?? new MockExpenseChartDataResponse();

@@ -158,11 +158,11 @@ namespace MockData.Data
                 },
             };
 
-            // The list is filled from x below. The lookup reads only this list.
+            // The list is filled from basicsMockData below. The lookup reads only this list.
             List<MockData.Models.Basics.MockDetailsViewModel> basicsMocks = new List<MockData.Models.Basics.MockDetailsViewModel>();
             // Five samples for one brand. Only desktop and mobile carry a media name, so daily,
             // mobile-app and magazine are found only by requests with no media name.
-            List<MockData.Models.Basics.MockDetailsViewModel> x = new List<MockData.Models.Basics.MockDetailsViewModel>()
+            List<MockData.Models.Basics.MockDetailsViewModel> basicsMockData = new List<MockData.Models.Basics.MockDetailsViewModel>()
             {
                 new MockData.Models.Basics.MockDetailsViewModel
                 {
@@ -351,7 +351,7 @@ namespace MockData.Data
             };
             // Copying into basicsMocks keeps the lookup on a separate list. Both lists reference
             // the same sample objects.
-            basicsMocks.AddRange(x);
+            basicsMocks.AddRange(basicsMockData);
             #endregion
 
             // SingleOrDefault returns null when no sample matches and throws
@@ -385,7 +385,7 @@ namespace MockData.Data
             // The same item list is attached to both circulation periods below. One entry has a
             // null Value, so consumers must handle a missing figure, for example when summing 5800
             // + 1800 + 100 + 100 + 100 + 400 + 200 = 8500 while skipping the null.
-            List<CirculationItem> CirculationItems = new List<CirculationItem>() {
+            List<CirculationItem> circulationItems = new List<CirculationItem>() {
                 new CirculationItem
                 {
                     // The non-null item values add up to 8500, equal to the Value of the first
@@ -464,7 +464,7 @@ namespace MockData.Data
                 Note = "Denna titel fanns under perioden även tillgänglig i PDF-format för användarna av Retriever. Dessa exemplar ingår ej i vidstående TS-upplaga.",
                 DegreeOfPayment = 0.9f,
                 CirculationVariant = CirculationVariant.Circulation,
-                CirculationItems = CirculationItems
+                CirculationItems = circulationItems
 
             };
             // This period runs from two years before now to one year before now. It reuses the
@@ -478,16 +478,17 @@ namespace MockData.Data
                 Note = "Denna titel fanns under perioden även tillgänglig i PDF-format för användarna av Retriever. Dessa exemplar ingår ej i vidstående TS-upplaga.",
                 DegreeOfPayment = 0.25f,
                 CirculationVariant = CirculationVariant.Circulation,
-                CirculationItems = CirculationItems
+                CirculationItems = circulationItems
 
             };
 
 
-            // The list is filled from x below and is the only list the lookup searches.
+            // The list is filled from circulationMockData below and is the only list the lookup
+            // searches.
             List<MockData.Models.Audit.PrintVM.MockDetailsViewModel> basisShares = new List<MockData.Models.Audit.PrintVM.MockDetailsViewModel>();
             // Two circulation samples: one with a media name for daily-grid and one without for
             // magazine.
-            List<MockData.Models.Audit.PrintVM.MockDetailsViewModel> x = new List<MockData.Models.Audit.PrintVM.MockDetailsViewModel>()
+            List<MockData.Models.Audit.PrintVM.MockDetailsViewModel> circulationMockData = new List<MockData.Models.Audit.PrintVM.MockDetailsViewModel>()
             {
 
                 new MockData.Models.Audit.PrintVM.MockDetailsViewModel
@@ -570,7 +571,7 @@ namespace MockData.Data
                 },
             };
             // Both lists hold the same sample references after this copy.
-            basisShares.AddRange(x);
+            basisShares.AddRange(circulationMockData);
             #endregion
             #endregion
 
@@ -655,7 +656,7 @@ namespace MockData.Data
             };
             // A single file-type sample. It is repeated below to produce lists of different
             // lengths.
-            List<MediaFileType> MediaFileTypeTypes = new List<MediaFileType>()
+            List<MediaFileType> mediaFileTypes = new List<MediaFileType>()
             {
                 new MediaFileType()
                 {
@@ -677,7 +678,7 @@ namespace MockData.Data
 
             // A single delivery sample with placeholder login fields. Concat below repeats this
             // same instance.
-            List<MediaDeliveryType> MediaDeliveryTypes = new List<MediaDeliveryType>()
+            List<MediaDeliveryType> mediaDeliveryTypes = new List<MediaDeliveryType>()
             {
                 new MediaDeliveryType()
                 {
@@ -696,7 +697,7 @@ namespace MockData.Data
 
             // A single column sample. Concat below repeats this reference three times rather than
             // making copies.
-            List<ColumnViewModel> Columns = new List<ColumnViewModel>()
+            List<ColumnViewModel> columns = new List<ColumnViewModel>()
             {
                 new ColumnViewModel()
                 {
@@ -784,15 +785,15 @@ namespace MockData.Data
             };
             // Holds one default media text, so the list is never empty even though the text
             // carries no values.
-            List<MediaTextViewModel> MediaTexts = new List<MediaTextViewModel>()
+            List<MediaTextViewModel> mediaTexts = new List<MediaTextViewModel>()
             {
                 new MediaTextViewModel()
             };
-            // The list is filled from x below and searched by the lookup.
+            // The list is filled from technicalMockData below and searched by the lookup.
             List<MockData.Models.Technical.MockDetailsViewModel> technicalFacts = new List<MockData.Models.Technical.MockDetailsViewModel>();
             // Two technical samples. They differ in how many times the file, delivery and column
             // lists are repeated: 3, 1 and 3 for daily-grid, and 2, 3 and 3 for magazine.
-            List<MockData.Models.Technical.MockDetailsViewModel> x = new List<MockData.Models.Technical.MockDetailsViewModel>()
+            List<MockData.Models.Technical.MockDetailsViewModel> technicalMockData = new List<MockData.Models.Technical.MockDetailsViewModel>()
             {
                 new MockData.Models.Technical.MockDetailsViewModel
                 {
@@ -803,10 +804,10 @@ namespace MockData.Data
                     Platform = "daily-grid",
                     SubPlatform = "technical-facts",
                     Prints = prints,
-                    MediaFileTypes = MediaFileTypeTypes.Concat(MediaFileTypeTypes).Concat(MediaFileTypeTypes).ToList(),
-                    MediaDeliveryTypes = MediaDeliveryTypes,
-                    Columns = Columns.Concat(Columns).Concat(Columns).ToList(),
-                    MediaTexts = MediaTexts
+                    MediaFileTypes = mediaFileTypes.Concat(mediaFileTypes).Concat(mediaFileTypes).ToList(),
+                    MediaDeliveryTypes = mediaDeliveryTypes,
+                    Columns = columns.Concat(columns).Concat(columns).ToList(),
+                    MediaTexts = mediaTexts
                 },
                  new MockData.Models.Technical.MockDetailsViewModel
                 {
@@ -815,14 +816,14 @@ namespace MockData.Data
                     Platform = "magazine",
                     SubPlatform = "technical-facts",
                     Prints = prints,
-                    MediaFileTypes = MediaFileTypeTypes.Concat(MediaFileTypeTypes).ToList(),
-                    MediaDeliveryTypes = MediaDeliveryTypes.Concat(MediaDeliveryTypes).Concat(MediaDeliveryTypes).ToList(),
-                    Columns = Columns.Concat(Columns).Concat(Columns).ToList(),
-                    MediaTexts = MediaTexts
+                    MediaFileTypes = mediaFileTypes.Concat(mediaFileTypes).ToList(),
+                    MediaDeliveryTypes = mediaDeliveryTypes.Concat(mediaDeliveryTypes).Concat(mediaDeliveryTypes).ToList(),
+                    Columns = columns.Concat(columns).Concat(columns).ToList(),
+                    MediaTexts = mediaTexts
                 }
             };
             // After the copy, both lists share the sample references.
-            technicalFacts.AddRange(x);
+            technicalFacts.AddRange(technicalMockData);
             #endregion
             #endregion
 
@@ -861,11 +862,11 @@ namespace MockData.Data
                 }
             };
 
-            // The list is filled from x below and searched by the lookup.
+            // The list is filled from reachMockData below and searched by the lookup.
             List<MockData.Models.Audit.ReachVM.MockDetailsViewModel> basisShares = new List<MockData.Models.Audit.ReachVM.MockDetailsViewModel>();
             // Six reach samples for one brand. Only daily-grid has a media name, and the others
             // match only requests with no media name.
-            List<MockData.Models.Audit.ReachVM.MockDetailsViewModel> x = new List<MockData.Models.Audit.ReachVM.MockDetailsViewModel>()
+            List<MockData.Models.Audit.ReachVM.MockDetailsViewModel> reachMockData = new List<MockData.Models.Audit.ReachVM.MockDetailsViewModel>()
             {
 
                 new MockData.Models.Audit.ReachVM.MockDetailsViewModel
@@ -919,7 +920,7 @@ namespace MockData.Data
                 }
             };
             // Both lists hold the same sample references after this copy.
-            basisShares.AddRange(x);
+            basisShares.AddRange(reachMockData);
             #endregion
             #endregion
 

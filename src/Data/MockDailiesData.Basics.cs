@@ -43,9 +43,9 @@ public static class MockDailiesData
 
         // The collection the lookup runs on; entries are copied into it from the literal list
         // below.
-        List<MockDetailsViewModel> mockDetailsViewModel = new();
+        List<MockDetailsViewModel> basicsMocks = new();
 
-        List<MockDetailsViewModel> mockDetailsViewModels1 = new()
+        List<MockDetailsViewModel> basicsMockData = new()
         {
             new MockDetailsViewModel
             {
@@ -298,13 +298,13 @@ public static class MockDailiesData
 
         // Adds each literal entry in order; order does not affect the lookup because
         // SingleOrDefault needs exactly one match anyway.
-        mockDetailsViewModels1.ForEach(mockDetailsViewModel.Add);
+        basicsMockData.ForEach(basicsMocks.Add);
 
         // SingleOrDefault throws InvalidOperationException when more than one entry matches, so
         // the brand, media, platform and area combination must stay unique across the list. The
         // two entries here differ only in Platform ("daily-grid" against "daily"); giving them the
         // same platform would make every matching request throw instead of returning an entry.
-        var mockItem = mockDetailsViewModel.AsEnumerable().SingleOrDefault(x =>
+        var mockItem = basicsMocks.AsEnumerable().SingleOrDefault(x =>
             x.BrandFriendly?.ToLower() == request?.FriendlyBaseName?.ToLower() &&
             x.MediaFriendly?.ToLower() == request?.MediaFriendly?.ToLower() &&
             x.Platform?.ToLower() == request?.MediaPlatform?.ToLower() &&
@@ -323,7 +323,7 @@ public static class MockDailiesData
     public static MockEditorialSchedulesViewModel BasicsEditorialSchedules(int mediaId, OverviewBodyRequest request)
     {
         List<MockEditorialSchedulesViewModel> collectionOfModels = new();
-        List<MockEditorialSchedulesViewModel> impl = new()
+        List<MockEditorialSchedulesViewModel> editorialScheduleMockData = new()
         {
             new MockEditorialSchedulesViewModel
             {
@@ -373,7 +373,7 @@ public static class MockDailiesData
         };
         // With one entry, the SingleOrDefault below can return at most one match, but adding
         // another entry with the same four keys would make it throw.
-        collectionOfModels.AddRange(impl);
+        collectionOfModels.AddRange(editorialScheduleMockData);
         // Case-insensitive match on the four keys; null on both sides counts as equal, as in the
         // other lookups.
         var mockItem = collectionOfModels.AsEnumerable().SingleOrDefault(x =>
@@ -392,7 +392,7 @@ public static class MockDailiesData
     public static MockEditorialViewModel BasicsEditorial(int editorialScheduleId, OverviewBodyRequest request)
     {
         List<MockEditorialViewModel> collectionOfModels = new();
-        List<MockEditorialViewModel> impl = new()
+        List<MockEditorialViewModel> editorialMockData = new()
         {
             new MockEditorialViewModel
             {
@@ -416,7 +416,7 @@ public static class MockDailiesData
         };
         // Uniqueness of the four keys is required here too, since SingleOrDefault throws on two
         // matches.
-        collectionOfModels.AddRange(impl);
+        collectionOfModels.AddRange(editorialMockData);
         var mockItem = collectionOfModels.AsEnumerable().SingleOrDefault(x =>
             x.BrandFriendly?.ToLower() == request?.FriendlyBaseName?.ToLower() &&
             x.MediaFriendly?.ToLower() == request?.MediaFriendly?.ToLower() &&

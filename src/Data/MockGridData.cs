@@ -24,7 +24,7 @@ public static class MockGridData
 
         // Entries for the "hela-gotland" brand. Every entry has a null MediaFriendly, so these
         // match only requests with no media value.
-        var gridResults = new List<MockGridResult>
+        var helaGotlandGridResults = new List<MockGridResult>
         {
             new()
             {
@@ -82,7 +82,7 @@ public static class MockGridData
         
         // Entries for the "schibsted" brand, spread over the brand, daily, digital, desktop,
         // magazine, mobile and app grids. Every one has "basics" as its area.
-        var gridResults2 = new List<MockGridResult>
+        var schibstedGridResults = new List<MockGridResult>
         {
             new()
             {
@@ -230,10 +230,10 @@ public static class MockGridData
 
         // Append order sets the output order: "schibsted" entries come first because Where keeps
         // source order.
-        mockGridResults.AddRange(gridResults2);
+        mockGridResults.AddRange(schibstedGridResults);
         // The two brands never share a brand value, so one request never mixes entries from both
         // lists.
-        mockGridResults.AddRange(gridResults);
+        mockGridResults.AddRange(helaGotlandGridResults);
         
         // On both sides a null stays null through ?. and then compares equal to null. A null
         // request field therefore matches only entries whose field is also null. A null request

@@ -17,9 +17,9 @@ namespace MockData.Data
             var pageviews01 = 1273;
             var pageviews02 = 1193;
 
-            var listOfObjects = new List<MockBasics>();
+            var basicsMocks = new List<MockBasics>();
 
-            var x01s = new List<MockBasics>
+            var basicsMockData = new List<MockBasics>
             {
                 new MockBasics
                 {
@@ -79,14 +79,14 @@ namespace MockData.Data
                 }
             };
 
-            listOfObjects.AddRange(x01s);
+            basicsMocks.AddRange(basicsMockData);
 
             // Matching is case-insensitive on all four keys, and a null key on both sides counts
             // as equal, so a null request matches only a record whose keys are all null.
             // SingleOrDefault throws if two records share the same four keys, so each key
             // combination must stay unique in the list. No match returns a new empty MockBasics,
             // never null.
-            return listOfObjects.Where(x => x.BrandFriendly?.ToLower() == request?.FriendlyBaseName?.ToLower() && x.MediaFriendly?.ToLower() == request?.MediaFriendly?.ToLower() && x.Platform?.ToLower() == request?.MediaPlatform?.ToLower() && x.SubPlatform?.ToLower() == request?.Area?.ToLower()).SingleOrDefault() ?? new MockBasics();
+            return basicsMocks.Where(x => x.BrandFriendly?.ToLower() == request?.FriendlyBaseName?.ToLower() && x.MediaFriendly?.ToLower() == request?.MediaFriendly?.ToLower() && x.Platform?.ToLower() == request?.MediaPlatform?.ToLower() && x.SubPlatform?.ToLower() == request?.Area?.ToLower()).SingleOrDefault() ?? new MockBasics();
         }
     }
 }
