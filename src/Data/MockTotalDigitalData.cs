@@ -12,11 +12,6 @@ namespace MockData.Data
     {
         public static MockBasics BasicsMocks(OverviewBodyRequest request) // I vissa fall behöver denna ta emot OverviewBodyRequest som parameter för att sortera bort ur listan
         {
-            // Page views are held apart so the two newest survey periods can share them; the
-            // oldest period has none (null).
-            var pageviews01 = 1273;
-            var pageviews02 = 1193;
-
             var basicsMocks = new List<MockBasics>();
 
             var basicsMockData = new List<MockBasics>
@@ -40,14 +35,14 @@ namespace MockData.Data
                             SurveyName = "ORVESTO Internet April 2021",
                             Reach = 65000,
                             ReachPct = 0.008M,
-                            PageViews = pageviews01,
+                            PageViews = 1273,
                         },
                         new Belneno.Shared.LegacyModels.Models.Audit.ReachItemDetailsViewModel
                         {
                             SurveyName = "ORVESTO Internet Mars 2021",
                             Reach = 65000,
                             ReachPct = 0.008M,
-                            PageViews = pageviews02,
+                            PageViews = 1193,
                         },
                         new Belneno.Shared.LegacyModels.Models.Audit.ReachItemDetailsViewModel
                         {
